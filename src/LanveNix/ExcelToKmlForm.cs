@@ -5,9 +5,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
-using Emgu.CV;
-using Emgu.CV.CvEnum;
-using Emgu.CV.Structure;
 using Newtonsoft.Json.Linq;
 using Ionic.Zip;
 

@@ -13,7 +13,6 @@ using Microsoft.Win32;
 
 
 using OSGeo.OGR;
-using Excel10 = Microsoft.Office.Interop.Excel;
 
 using System.Xml.Serialization;
 using System.Data.OleDb;

@@ -1,0 +1,6 @@
+namespace Converter
+{
+	public class MapConverter
+	{
+	}
+}

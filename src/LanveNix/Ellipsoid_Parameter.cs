@@ -1,0 +1,6 @@
+namespace LanveNix
+{
+	public class Ellipsoid_Parameter
+	{
+	}
+}

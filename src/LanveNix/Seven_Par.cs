@@ -1,0 +1,6 @@
+namespace LanveNix
+{
+	public class Seven_Par
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace LanveNix
+{
+	public class WGS84254or80ParamsForm : Form
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LanveNix
+{
+	public class mapLayerClass
+	{
+	}
+}
