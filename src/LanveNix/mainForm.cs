@@ -1510,12 +1510,10 @@ namespace LanveNix
         public string polygonboundery;
         public double[] polygonBoxs;
         /// <summary>
-        /// This is readonly, so it can only be set where it is declared or in a constructor. Until
-        /// it is set it equals IntPtr.Zero. The Win32 _lopen call reports failure as HFILE_ERROR,
-        /// which is -1. A result checked against this field only catches failures once the field
-        /// holds new IntPtr(-1).
+        /// The Win32 _lopen call reports failure as HFILE_ERROR, which is -1, so a result checked
+        /// against this field catches those failures.
         /// </summary>
-        public readonly IntPtr HFILE_ERROR;
+        public readonly IntPtr HFILE_ERROR = new IntPtr(-1);
         /// <summary>
         /// OGR objects depend on their owner. A Layer taken from this DataSource is only valid
         /// while the DataSource is alive. Edits made through poLayer and poFeature reach the file
